@@ -532,33 +532,6 @@ namespace InkRuleEditor
 
                         this.panSearchRuleConfigEditor.Visible = true;
 
-                        // The wafer-edge rule forces TwoSide_8C and clears Inline, AcceptPassHole,
-                        // Rectangle and Square; setting the Checked values here also fires their
-                        // change handlers, which write those values into the selected condition.
-                        if (selParentNodeName == "WaferEdgeInkRule")
-                        {
-                            txbSearchMaxCount.Enabled = false;
-                            cobSearchTypes.Text = "TwoSide_8C";
-                            cobSearchTypes.Enabled = false;
-                            cobSearchInline.Enabled = false;
-                            cobSearchInline.Checked = false;
-                            chbSearhAcceptPassHole.Enabled = false;
-                            chbSearhAcceptPassHole.Checked = false;
-                            chbRectangle.Enabled = false;
-                            chbRectangle.Checked = false;
-                            chbSquare.Enabled = false;
-                            chbSquare.Checked = false;
-                        }
-                        else
-                        {
-                            txbSearchMaxCount.Enabled = true;
-                            cobSearchTypes.Enabled = true;
-                            cobSearchInline.Enabled = true;
-                            chbSearhAcceptPassHole.Enabled = true;
-                            chbRectangle.Enabled = true;
-                            chbSquare.Enabled = true;
-                        }
-
                         // Position is taken from the tree, not from the dictionary, so the "n / m"
                         // label follows the order in which nodes were added. Example: the second
                         // of three leaves shows "2 / 3".
@@ -607,6 +580,33 @@ namespace InkRuleEditor
                             }
                         }
 
+                        // Run after the fill: the wafer-edge rule forces TwoSide_8C and clears Inline,
+                        // AcceptPassHole, Rectangle and Square; setting the values here also fires
+                        // their change handlers, which write them into the selected condition.
+                        if (selParentNodeName == "WaferEdgeInkRule")
+                        {
+                            txbSearchMaxCount.Enabled = false;
+                            cobSearchTypes.Text = "TwoSide_8C";
+                            cobSearchTypes.Enabled = false;
+                            cobSearchInline.Enabled = false;
+                            cobSearchInline.Checked = false;
+                            chbSearhAcceptPassHole.Enabled = false;
+                            chbSearhAcceptPassHole.Checked = false;
+                            chbRectangle.Enabled = false;
+                            chbRectangle.Checked = false;
+                            chbSquare.Enabled = false;
+                            chbSquare.Checked = false;
+                        }
+                        else
+                        {
+                            txbSearchMaxCount.Enabled = true;
+                            cobSearchTypes.Enabled = true;
+                            cobSearchInline.Enabled = true;
+                            chbSearhAcceptPassHole.Enabled = true;
+                            chbRectangle.Enabled = true;
+                            chbSquare.Enabled = true;
+                        }
+
                         break;
 
                     case "SearchConditions":
@@ -630,8 +630,17 @@ namespace InkRuleEditor
 
                         this.panInkRuleEditor.Visible = true;
 
-                        // As with search conditions, the wafer-edge ink condition is fixed to
-                        // TwoSide_8C and its max count is driven from the min count.
+                        InkCondition i = this.CastObject<InkCondition>(this.selTag);
+                        if (i != null)
+                        {
+                            this.cobInkDirs.Text = i.InkDir.ToString();
+                            this.cobInkTypes.Text = i.ConnectionType.ToString();
+                            this.txbInkMinCount.Text = i.MinCount.ToString();
+                            this.txbInkMaxCount.Text = i.MaxCount.ToString();
+                        }
+
+                        // As with search conditions, and after the fill, the wafer-edge ink condition
+                        // is fixed to TwoSide_8C and its max count is driven from the min count.
                         if (selParentNodeName == "WaferEdgeInkRule")
                         {
                             txbInkMaxCount.Enabled = false;
@@ -642,15 +651,6 @@ namespace InkRuleEditor
                         {
                             txbInkMaxCount.Enabled = true;
                             cobInkTypes.Enabled = true;
-                        }
-
-                        InkCondition i = this.CastObject<InkCondition>(this.selTag);
-                        if (i != null)
-                        {
-                            this.cobInkDirs.Text = i.InkDir.ToString();
-                            this.cobInkTypes.Text = i.ConnectionType.ToString();
-                            this.txbInkMinCount.Text = i.MinCount.ToString();
-                            this.txbInkMaxCount.Text = i.MaxCount.ToString();
                         }
 
                         break;
