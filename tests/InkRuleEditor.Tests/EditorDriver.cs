@@ -25,8 +25,8 @@ namespace InkRuleEditor.Tests
 
         public EditorDriver()
         {
-            this.Handle(this.Form);
-            this.Handle(this.Get<TreeView>("treeView1"));
+            _ = this.Form.Handle;
+            _ = this.Get<TreeView>("treeView1").Handle;
             this.Call("SetupDataSources");
             Directory.CreateDirectory(this.folder);
             this.ConfigFile = Path.Combine(this.folder, "InkRule.json");
@@ -108,11 +108,6 @@ namespace InkRuleEditor.Tests
         {
             this.Form.Dispose();
             Directory.Delete(this.folder, true);
-        }
-
-        private void Handle(Control control)
-        {
-            IntPtr handle = control.Handle;
         }
     }
 }
