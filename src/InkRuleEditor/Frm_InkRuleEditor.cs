@@ -757,7 +757,7 @@ namespace InkRuleEditor
 
             // Renaming re-keys the dictionary: the old key is removed and the condition re-added
             // under the trimmed new name. Blank text is ignored so an empty key is never stored; a
-            // name already used by a sibling makes Add throw.
+            // name already used by a sibling is not taken, so the condition keeps its key.
             if (this.selTag != null && !string.IsNullOrEmpty(txbSearchName.Text.Trim()))
             {
                 // The text box is only visible for a search-condition leaf, whose grandparent is
@@ -765,6 +765,9 @@ namespace InkRuleEditor
                 TreeNode node2 = this.selTreeNode.Parent.Parent;
 
                 InkRule r = this.CastObject<InkRule>(node2.Tag);
+
+                if (r.SerachConfigs.ContainsKey(txbSearchName.Text.Trim()))
+                    return;
 
                 r.SerachConfigs.Remove(this.selTreeNode.Text);
 
@@ -923,8 +926,8 @@ namespace InkRuleEditor
 
         private void btnAddSearchCondition_Click(object sender, EventArgs e)
         {
-            // Every added condition uses the same key, so adding a second one before renaming the
-            // first makes Dictionary.Add throw for a duplicate key.
+            // An added condition is "NewSearchCondition", or "NewSearchCondition2", 3, ... while that
+            // name is taken, so a second Add before renaming the first never repeats a key.
             string name = "NewSearchCondition";
 
             SearchCondition searchCond = new SearchCondition()
@@ -940,6 +943,8 @@ namespace InkRuleEditor
             // holding the dictionary.
             TreeNode searchConditionsNode = this.selTreeNode.Parent;
             InkRule r = this.CastObject<InkRule>(searchConditionsNode.Tag);
+            for (int i = 2; r.SerachConfigs.ContainsKey(name); i++)
+                name = "NewSearchCondition" + i;
             r.SerachConfigs.Add(name, searchCond);
 
             TreeNode node3 = new TreeNode()

@@ -267,6 +267,14 @@ namespace InkRuleEditor.Tests
                 name.Text = "   ";
                 Assert.Same(second, d.Config.OutsideInkRule.SerachConfigs["Corner"]);
                 Assert.Equal(3, d.Config.OutsideInkRule.SerachConfigs.Count);
+
+                // On the way to "Firsts" the text is a sibling's name for a moment: no key is taken from it.
+                SearchCondition first = d.Config.OutsideInkRule.SerachConfigs["First"];
+                name.Text = "First";
+                name.Text = "Firsts";
+                Assert.Same(first, d.Config.OutsideInkRule.SerachConfigs["First"]);
+                Assert.Same(second, d.Config.OutsideInkRule.SerachConfigs["Firsts"]);
+                Assert.Equal(new[] { "First", "Firsts", "Third" }, Texts(d.Node("InkRules", "OutsideInkRule", "SearchConditions")));
             }
         }
 
@@ -369,6 +377,13 @@ namespace InkRuleEditor.Tests
                 Assert.Same(added, node.Tag);
                 Assert.Same(node, d.Get<TreeView>("treeView1").SelectedNode);
                 Assert.Equal("4 / 4", d.Get<Label>("lbSearchRuleOrderInfo").Text);
+
+                d.Select("InkRules", "OutsideInkRule", "SearchConditions");
+                d.Click("btnAddSearchCondition");
+                Assert.Same(added, d.Config.OutsideInkRule.SerachConfigs["NewSearchCondition"]);
+                Assert.Equal(new[] { "First", "Second", "Third", "NewSearchCondition", "NewSearchCondition2" },
+                        Texts(d.Node("InkRules", "OutsideInkRule", "SearchConditions")));
+                Assert.Same(d.Config.OutsideInkRule.SerachConfigs["NewSearchCondition2"], d.Get<TreeView>("treeView1").SelectedNode.Tag);
             }
         }
 
