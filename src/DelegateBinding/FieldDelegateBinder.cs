@@ -21,13 +21,12 @@ internal class FieldDelegateBinder
 		TargetModule = typeof(FieldDelegateBinder).Assembly.ManifestModule;
 	}
 
-	internal static void BindDelegateFields(int typemdt)
+	internal static void BindDelegateFields(int typeRow)
 	{
-		// 33554432 is 0x02000000, the TypeDef table tag, so typemdt is a row number.
-		Type type = TargetModule.ResolveType(33554432 + typemdt);
+		// 33554432 is 0x02000000, the TypeDef table tag; adding the row typeRow gives the type token.
+		Type type = TargetModule.ResolveType(33554432 + typeRow);
 		FieldInfo[] fields = type.GetFields();
-		FieldInfo[] array = fields;
-		foreach (FieldInfo field in array)
+		foreach (FieldInfo field in fields)
 		{
 			// Field token 0x04000003 plus 0x06000000 gives 0x0A000003, a MemberRef token with the
 			// field's row.

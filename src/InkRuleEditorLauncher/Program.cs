@@ -11,7 +11,6 @@ internal static class Program
     static Program()
 	{
 		Strings.Initialize();
-		Strings.Initialize();
 	}
 
 	/// <summary>
@@ -24,6 +23,6 @@ internal static class Program
 		Application.SetCompatibleTextRenderingDefault(false);
 		// Startup routines run before the main form is constructed.
 		Bootstrapper.Initialize();
-		Application.Run((Form)new Frm_InkRuleEditor());
+		Application.Run(new Frm_InkRuleEditor());
 	}
 }
