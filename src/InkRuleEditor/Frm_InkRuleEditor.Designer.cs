@@ -274,7 +274,7 @@ namespace InkRuleEditor
             this.btnDelSearchCondition.TabIndex = 3;
             this.btnDelSearchCondition.Text = "Delete";
             this.btnDelSearchCondition.UseVisualStyleBackColor = true;
-            this.btnDelSearchCondition.Click += new System.EventHandler(this.btnSearchCondDel_Click);
+            this.btnDelSearchCondition.Click += new System.EventHandler(this.btnDelSearchCondition_Click);
             // 
             // panInkRuleEditor
             // 
@@ -321,7 +321,7 @@ namespace InkRuleEditor
             this.cobInkDirs.Name = "cobInkDirs";
             this.cobInkDirs.Size = new System.Drawing.Size(110, 23);
             this.cobInkDirs.TabIndex = 21;
-            this.cobInkDirs.SelectedIndexChanged += new System.EventHandler(this.cobInkDirs_TextChanged);
+            this.cobInkDirs.SelectedIndexChanged += new System.EventHandler(this.cobInkDirs_SelectedIndexChanged);
             // 
             // lbInkMaxCount
             // 
@@ -378,7 +378,7 @@ namespace InkRuleEditor
             this.cobInkTypes.Name = "cobInkTypes";
             this.cobInkTypes.Size = new System.Drawing.Size(110, 23);
             this.cobInkTypes.TabIndex = 15;
-            this.cobInkTypes.SelectedIndexChanged += new System.EventHandler(this.cobInkTypes_TextChanged);
+            this.cobInkTypes.SelectedIndexChanged += new System.EventHandler(this.cobInkTypes_SelectedIndexChanged);
             this.cobInkTypes.Enter += new System.EventHandler(this.cobInkTypes_Enter);
             // 
             // panSearchRuleConfigEditor
@@ -448,7 +448,7 @@ namespace InkRuleEditor
             this.chbRectangle.TabIndex = 22;
             this.chbRectangle.Text = "Rectangle";
             this.chbRectangle.UseVisualStyleBackColor = true;
-            this.chbRectangle.CheckedChanged += new System.EventHandler(this.cobRectangle_CheckedChanged);
+            this.chbRectangle.CheckedChanged += new System.EventHandler(this.chbRectangle_CheckedChanged);
             // 
             // lbSearchMaxHint
             // 
@@ -488,7 +488,7 @@ namespace InkRuleEditor
             this.chbSearhAcceptPassHole.TabIndex = 18;
             this.chbSearhAcceptPassHole.Text = "Accept Pass Hole";
             this.chbSearhAcceptPassHole.UseVisualStyleBackColor = true;
-            this.chbSearhAcceptPassHole.CheckedChanged += new System.EventHandler(this.chbSearhAcceptPassHole_TextChanged);
+            this.chbSearhAcceptPassHole.CheckedChanged += new System.EventHandler(this.chbSearhAcceptPassHole_CheckedChanged);
             this.chbSearhAcceptPassHole.Enter += new System.EventHandler(this.chbSearhAcceptPassHole_Enter);
             // 
             // cobSearchInline
@@ -558,7 +558,7 @@ namespace InkRuleEditor
             this.cobSearchTypes.Name = "cobSearchTypes";
             this.cobSearchTypes.Size = new System.Drawing.Size(115, 23);
             this.cobSearchTypes.TabIndex = 1;
-            this.cobSearchTypes.SelectedIndexChanged += new System.EventHandler(this.cobSearchTypes_TextChanged);
+            this.cobSearchTypes.SelectedIndexChanged += new System.EventHandler(this.cobSearchTypes_SelectedIndexChanged);
             this.cobSearchTypes.Enter += new System.EventHandler(this.cobSearchTypes_Enter);
             // 
             // panSearchNameEditor

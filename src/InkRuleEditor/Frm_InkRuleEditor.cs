@@ -776,7 +776,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void cobSearchTypes_TextChanged(object sender, EventArgs e)
+        private void cobSearchTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             if (this.selTag != null)
@@ -826,7 +826,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void chbSearhAcceptPassHole_TextChanged(object sender, EventArgs e)
+        private void chbSearhAcceptPassHole_CheckedChanged(object sender, EventArgs e)
         {
             if (this.selTag != null)
             {
@@ -852,7 +852,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void cobRectangle_CheckedChanged(object sender, EventArgs e)
+        private void chbRectangle_CheckedChanged(object sender, EventArgs e)
         {
             if (this.selTag != null)
             {
@@ -902,7 +902,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void btnSearchCondDel_Click(object sender, EventArgs e)
+        private void btnDelSearchCondition_Click(object sender, EventArgs e)
         {
             if (this.selTag != null)
             {
@@ -999,7 +999,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void cobInkDirs_TextChanged(object sender, EventArgs e)
+        private void cobInkDirs_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.selTag != null)
             {
@@ -1007,7 +1007,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void cobInkTypes_TextChanged(object sender, EventArgs e)
+        private void cobInkTypes_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             if (this.selTag != null)
