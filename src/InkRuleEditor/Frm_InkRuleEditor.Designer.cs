@@ -20,7 +20,7 @@ namespace InkRuleEditor
             this.slbCurFilePath = new System.Windows.Forms.ToolStripStatusLabel();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.splitContainer3 = new System.Windows.Forms.SplitContainer();
-            this.btnInlineModeSave = new System.Windows.Forms.Button();
+            this.btnSaveConfig = new System.Windows.Forms.Button();
             this.btnCreateSample = new System.Windows.Forms.Button();
             this.btnLoadConfig = new System.Windows.Forms.Button();
             this.treeView1 = new System.Windows.Forms.TreeView();
@@ -50,14 +50,14 @@ namespace InkRuleEditor
             this.lbSearchName = new System.Windows.Forms.Label();
             this.txbSearchName = new System.Windows.Forms.TextBox();
             this.chbSearhAcceptPassHole = new System.Windows.Forms.CheckBox();
-            this.cobSearchInline = new System.Windows.Forms.CheckBox();
+            this.chbSearchInline = new System.Windows.Forms.CheckBox();
             this.lbSearchMaxCount = new System.Windows.Forms.Label();
             this.txbSearchMaxCount = new System.Windows.Forms.TextBox();
             this.lbSearchMinCount = new System.Windows.Forms.Label();
             this.txbSearchMinCount = new System.Windows.Forms.TextBox();
             this.lbSearchTypes = new System.Windows.Forms.Label();
             this.cobSearchTypes = new System.Windows.Forms.ComboBox();
-            this.panSearchNameEditor = new System.Windows.Forms.Panel();
+            this.panInkRuleNameEditor = new System.Windows.Forms.Panel();
             this.txbInkRuleName = new System.Windows.Forms.TextBox();
             this.lbInkRuleName = new System.Windows.Forms.Label();
             this.panInlineModeEditor = new System.Windows.Forms.Panel();
@@ -83,7 +83,7 @@ namespace InkRuleEditor
             this.splitContainer6.SuspendLayout();
             this.panInkRuleEditor.SuspendLayout();
             this.panSearchRuleConfigEditor.SuspendLayout();
-            this.panSearchNameEditor.SuspendLayout();
+            this.panInkRuleNameEditor.SuspendLayout();
             this.panInlineModeEditor.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
@@ -125,7 +125,7 @@ namespace InkRuleEditor
             this.splitContainer3.Location = new System.Drawing.Point(0, 0);
             this.splitContainer3.Name = "splitContainer3";
             this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this.splitContainer3.Panel1.Controls.Add(this.btnInlineModeSave);
+            this.splitContainer3.Panel1.Controls.Add(this.btnSaveConfig);
             this.splitContainer3.Panel1.Controls.Add(this.btnCreateSample);
             this.splitContainer3.Panel1.Controls.Add(this.btnLoadConfig);
             this.splitContainer3.Panel1MinSize = 35;
@@ -134,17 +134,17 @@ namespace InkRuleEditor
             this.splitContainer3.SplitterDistance = 43;
             this.splitContainer3.TabIndex = 0;
             // 
-            // btnInlineModeSave
+            // btnSaveConfig
             // 
-            this.btnInlineModeSave.Dock = System.Windows.Forms.DockStyle.Left;
-            this.btnInlineModeSave.Location = new System.Drawing.Point(59, 0);
-            this.btnInlineModeSave.Margin = new System.Windows.Forms.Padding(10);
-            this.btnInlineModeSave.Name = "btnInlineModeSave";
-            this.btnInlineModeSave.Size = new System.Drawing.Size(51, 39);
-            this.btnInlineModeSave.TabIndex = 11;
-            this.btnInlineModeSave.Text = "Save";
-            this.btnInlineModeSave.UseVisualStyleBackColor = true;
-            this.btnInlineModeSave.Click += new System.EventHandler(this.btnInlineModeSave_Click);
+            this.btnSaveConfig.Dock = System.Windows.Forms.DockStyle.Left;
+            this.btnSaveConfig.Location = new System.Drawing.Point(59, 0);
+            this.btnSaveConfig.Margin = new System.Windows.Forms.Padding(10);
+            this.btnSaveConfig.Name = "btnSaveConfig";
+            this.btnSaveConfig.Size = new System.Drawing.Size(51, 39);
+            this.btnSaveConfig.TabIndex = 11;
+            this.btnSaveConfig.Text = "Save";
+            this.btnSaveConfig.UseVisualStyleBackColor = true;
+            this.btnSaveConfig.Click += new System.EventHandler(this.btnSaveConfig_Click);
             // 
             // btnCreateSample
             // 
@@ -207,7 +207,7 @@ namespace InkRuleEditor
             this.splitContainer6.Panel1MinSize = 35;
             this.splitContainer6.Panel2.Controls.Add(this.panInkRuleEditor);
             this.splitContainer6.Panel2.Controls.Add(this.panSearchRuleConfigEditor);
-            this.splitContainer6.Panel2.Controls.Add(this.panSearchNameEditor);
+            this.splitContainer6.Panel2.Controls.Add(this.panInkRuleNameEditor);
             this.splitContainer6.Panel2.Controls.Add(this.panInlineModeEditor);
             this.splitContainer6.Size = new System.Drawing.Size(532, 510);
             this.splitContainer6.SplitterDistance = 43;
@@ -391,7 +391,7 @@ namespace InkRuleEditor
             this.panSearchRuleConfigEditor.Controls.Add(this.lbSearchName);
             this.panSearchRuleConfigEditor.Controls.Add(this.txbSearchName);
             this.panSearchRuleConfigEditor.Controls.Add(this.chbSearhAcceptPassHole);
-            this.panSearchRuleConfigEditor.Controls.Add(this.cobSearchInline);
+            this.panSearchRuleConfigEditor.Controls.Add(this.chbSearchInline);
             this.panSearchRuleConfigEditor.Controls.Add(this.lbSearchMaxCount);
             this.panSearchRuleConfigEditor.Controls.Add(this.txbSearchMaxCount);
             this.panSearchRuleConfigEditor.Controls.Add(this.lbSearchMinCount);
@@ -491,17 +491,17 @@ namespace InkRuleEditor
             this.chbSearhAcceptPassHole.CheckedChanged += new System.EventHandler(this.chbSearhAcceptPassHole_CheckedChanged);
             this.chbSearhAcceptPassHole.Enter += new System.EventHandler(this.chbSearhAcceptPassHole_Enter);
             // 
-            // cobSearchInline
+            // chbSearchInline
             // 
-            this.cobSearchInline.AutoSize = true;
-            this.cobSearchInline.Location = new System.Drawing.Point(202, 69);
-            this.cobSearchInline.Name = "cobSearchInline";
-            this.cobSearchInline.Size = new System.Drawing.Size(55, 19);
-            this.cobSearchInline.TabIndex = 17;
-            this.cobSearchInline.Text = "Inline";
-            this.cobSearchInline.UseVisualStyleBackColor = true;
-            this.cobSearchInline.CheckedChanged += new System.EventHandler(this.cobSearchInline_CheckedChanged);
-            this.cobSearchInline.Enter += new System.EventHandler(this.cobSearchInline_Enter);
+            this.chbSearchInline.AutoSize = true;
+            this.chbSearchInline.Location = new System.Drawing.Point(202, 69);
+            this.chbSearchInline.Name = "chbSearchInline";
+            this.chbSearchInline.Size = new System.Drawing.Size(55, 19);
+            this.chbSearchInline.TabIndex = 17;
+            this.chbSearchInline.Text = "Inline";
+            this.chbSearchInline.UseVisualStyleBackColor = true;
+            this.chbSearchInline.CheckedChanged += new System.EventHandler(this.chbSearchInline_CheckedChanged);
+            this.chbSearchInline.Enter += new System.EventHandler(this.chbSearchInline_Enter);
             // 
             // lbSearchMaxCount
             // 
@@ -561,16 +561,16 @@ namespace InkRuleEditor
             this.cobSearchTypes.SelectedIndexChanged += new System.EventHandler(this.cobSearchTypes_SelectedIndexChanged);
             this.cobSearchTypes.Enter += new System.EventHandler(this.cobSearchTypes_Enter);
             // 
-            // panSearchNameEditor
+            // panInkRuleNameEditor
             // 
-            this.panSearchNameEditor.Controls.Add(this.txbInkRuleName);
-            this.panSearchNameEditor.Controls.Add(this.lbInkRuleName);
-            this.panSearchNameEditor.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panSearchNameEditor.Location = new System.Drawing.Point(0, 32);
-            this.panSearchNameEditor.Name = "panSearchNameEditor";
-            this.panSearchNameEditor.Size = new System.Drawing.Size(528, 33);
-            this.panSearchNameEditor.TabIndex = 1;
-            this.panSearchNameEditor.Visible = false;
+            this.panInkRuleNameEditor.Controls.Add(this.txbInkRuleName);
+            this.panInkRuleNameEditor.Controls.Add(this.lbInkRuleName);
+            this.panInkRuleNameEditor.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panInkRuleNameEditor.Location = new System.Drawing.Point(0, 32);
+            this.panInkRuleNameEditor.Name = "panInkRuleNameEditor";
+            this.panInkRuleNameEditor.Size = new System.Drawing.Size(528, 33);
+            this.panInkRuleNameEditor.TabIndex = 1;
+            this.panInkRuleNameEditor.Visible = false;
             // 
             // txbInkRuleName
             // 
@@ -670,8 +670,8 @@ namespace InkRuleEditor
             this.panInkRuleEditor.PerformLayout();
             this.panSearchRuleConfigEditor.ResumeLayout(false);
             this.panSearchRuleConfigEditor.PerformLayout();
-            this.panSearchNameEditor.ResumeLayout(false);
-            this.panSearchNameEditor.PerformLayout();
+            this.panInkRuleNameEditor.ResumeLayout(false);
+            this.panInkRuleNameEditor.PerformLayout();
             this.panInlineModeEditor.ResumeLayout(false);
             this.panInlineModeEditor.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
@@ -695,7 +695,7 @@ namespace InkRuleEditor
         private System.Windows.Forms.Panel panInlineModeEditor;
         private System.Windows.Forms.Panel panInkRuleEditor;
         private System.Windows.Forms.Panel panSearchRuleConfigEditor;
-        private System.Windows.Forms.Panel panSearchNameEditor;
+        private System.Windows.Forms.Panel panInkRuleNameEditor;
         private System.Windows.Forms.Button btnSearchCondNext;
         private System.Windows.Forms.Label lbSearchRuleOrderInfo;
         private System.Windows.Forms.ComboBox cobInlineMode;
@@ -705,7 +705,7 @@ namespace InkRuleEditor
         private System.Windows.Forms.Label lbSearchTypes;
         private System.Windows.Forms.ComboBox cobSearchTypes;
         private System.Windows.Forms.CheckBox chbSearhAcceptPassHole;
-        private System.Windows.Forms.CheckBox cobSearchInline;
+        private System.Windows.Forms.CheckBox chbSearchInline;
         private System.Windows.Forms.Label lbSearchMaxCount;
         private System.Windows.Forms.TextBox txbSearchMaxCount;
         private System.Windows.Forms.Label lbSearchMinCount;
@@ -722,7 +722,7 @@ namespace InkRuleEditor
         private System.Windows.Forms.TextBox txbSearchName;
         private System.Windows.Forms.Label lbInkMaxHint;
         private System.Windows.Forms.Label lbSearchMaxHint;
-        private System.Windows.Forms.Button btnInlineModeSave;
+        private System.Windows.Forms.Button btnSaveConfig;
         private System.Windows.Forms.Button btnAddSearchCondition;
         private System.Windows.Forms.CheckBox chbSquare;
         private System.Windows.Forms.CheckBox chbRectangle;

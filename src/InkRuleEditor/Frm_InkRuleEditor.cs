@@ -77,7 +77,7 @@ namespace InkRuleEditor
 
             panInkRuleEditor.Visible = false;
             panInlineModeEditor.Visible = false;
-            panSearchNameEditor.Visible = false;
+            panInkRuleNameEditor.Visible = false;
             panSearchRuleConfigEditor.Visible = false;
             lbSearchRuleOrderInfo.Text = "--";
 
@@ -517,7 +517,7 @@ namespace InkRuleEditor
 
                         this.HideAllEditPanel();
 
-                        this.panSearchNameEditor.Visible = true;
+                        this.panInkRuleNameEditor.Visible = true;
 
                         InkRule r = this.CastObject<InkRule>(this.selTag);
 
@@ -562,7 +562,7 @@ namespace InkRuleEditor
                             txbSearchMaxCount.Text = s.MaxCount.ToString();
                             chbSearhAcceptPassHole.Checked = s.AcceptPassHole;
                             chbEnabled.Checked = s.IsEnabled;
-                            cobSearchInline.Checked = s.Inline;
+                            chbSearchInline.Checked = s.Inline;
                             chbSquare.Checked = s.IsSquare;
                             chbExtendCorner.Checked = s.ExtendCorner;
                             chbRectangle.Checked = s.IsRectangle;
@@ -588,8 +588,8 @@ namespace InkRuleEditor
                             txbSearchMaxCount.Enabled = false;
                             cobSearchTypes.Text = "TwoSide_8C";
                             cobSearchTypes.Enabled = false;
-                            cobSearchInline.Enabled = false;
-                            cobSearchInline.Checked = false;
+                            chbSearchInline.Enabled = false;
+                            chbSearchInline.Checked = false;
                             chbSearhAcceptPassHole.Enabled = false;
                             chbSearhAcceptPassHole.Checked = false;
                             chbRectangle.Enabled = false;
@@ -601,7 +601,7 @@ namespace InkRuleEditor
                         {
                             txbSearchMaxCount.Enabled = true;
                             cobSearchTypes.Enabled = true;
-                            cobSearchInline.Enabled = true;
+                            chbSearchInline.Enabled = true;
                             chbSearhAcceptPassHole.Enabled = true;
                             chbRectangle.Enabled = true;
                             chbSquare.Enabled = true;
@@ -662,7 +662,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void btnInlineModeSave_Click(object sender, EventArgs e)
+        private void btnSaveConfig_Click(object sender, EventArgs e)
         {
 
             bool isValid = this.IsValidForSearchCondition();
@@ -835,14 +835,14 @@ namespace InkRuleEditor
             }
         }
 
-        private void cobSearchInline_CheckedChanged(object sender, EventArgs e)
+        private void chbSearchInline_CheckedChanged(object sender, EventArgs e)
         {
             if (this.selTag != null)
             {
-                this.CastObject<SearchCondition>(this.selTag).Inline = cobSearchInline.Checked;
+                this.CastObject<SearchCondition>(this.selTag).Inline = chbSearchInline.Checked;
             }
 
-            if (chbSquare.Checked == false && cobSearchInline.Checked == false && chbRectangle.Checked == false)
+            if (chbSquare.Checked == false && chbSearchInline.Checked == false && chbRectangle.Checked == false)
             {
                 chbExtendCorner.Enabled = false;
             }
@@ -859,7 +859,7 @@ namespace InkRuleEditor
                 this.CastObject<SearchCondition>(this.selTag).IsRectangle = chbRectangle.Checked;
             }
 
-            if (chbSquare.Checked == false && cobSearchInline.Checked == false && chbRectangle.Checked == false)
+            if (chbSquare.Checked == false && chbSearchInline.Checked == false && chbRectangle.Checked == false)
             {
                 chbExtendCorner.Enabled = false;
             }
@@ -892,7 +892,7 @@ namespace InkRuleEditor
                 this.CastObject<SearchCondition>(this.selTag).IsSquare = chbSquare.Checked;
             }
 
-            if (chbSquare.Checked == false && cobSearchInline.Checked == false && chbRectangle.Checked == false)
+            if (chbSquare.Checked == false && chbSearchInline.Checked == false && chbRectangle.Checked == false)
             {
                 chbExtendCorner.Enabled = false;
             }
@@ -1064,13 +1064,13 @@ namespace InkRuleEditor
 
         private void cobSearchTypes_Enter(object sender, EventArgs e)
         {
-            if (cobSearchInline.Checked == false)
+            if (chbSearchInline.Checked == false)
                 this.pictureBox1.Image = InkRuleEditor.Properties.Resources.SearchRule_AdjacentNotInline;
             else
                 this.pictureBox1.Image = InkRuleEditor.Properties.Resources.SearchRule_InlineMode;
         }
 
-        private void cobSearchInline_Enter(object sender, EventArgs e)
+        private void chbSearchInline_Enter(object sender, EventArgs e)
         {
             this.pictureBox1.Image = InkRuleEditor.Properties.Resources.Inline;
         }

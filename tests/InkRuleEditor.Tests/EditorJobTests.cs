@@ -140,13 +140,13 @@ namespace InkRuleEditor.Tests
                 Assert.Equal("Inline", d.Get<ComboBox>("cobInlineMode").Text);
 
                 d.Select("InkRules", "InsideInkRule");
-                Assert.True(d.Shown("panSearchNameEditor"));
+                Assert.True(d.Shown("panInkRuleNameEditor"));
                 Assert.False(d.Shown("panInlineModeEditor"));
                 Assert.Equal("InsideInkRule", d.Get<TextBox>("txbInkRuleName").Text);
 
                 d.Select("InkRules", "OutsideInkRule", "SearchConditions");
                 Assert.True(d.Get<Button>("btnAddSearchCondition").Enabled);
-                Assert.False(d.Shown("panSearchNameEditor"));
+                Assert.False(d.Shown("panInkRuleNameEditor"));
 
                 d.Select("InkRules", "OutsideInkRule", "SearchConditions", "Second");
                 Assert.True(d.Shown("panSearchRuleConfigEditor"));
@@ -157,7 +157,7 @@ namespace InkRuleEditor.Tests
                 Assert.Equal("AllSide_8C", d.Get<ComboBox>("cobSearchTypes").Text);
                 Assert.Equal("3", d.Get<TextBox>("txbSearchMinCount").Text);
                 Assert.Equal("7", d.Get<TextBox>("txbSearchMaxCount").Text);
-                Assert.True(d.Get<CheckBox>("cobSearchInline").Checked && d.Get<CheckBox>("chbSearhAcceptPassHole").Checked && d.Get<CheckBox>("chbRectangle").Checked);
+                Assert.True(d.Get<CheckBox>("chbSearchInline").Checked && d.Get<CheckBox>("chbSearhAcceptPassHole").Checked && d.Get<CheckBox>("chbRectangle").Checked);
                 Assert.True(d.Get<CheckBox>("chbEnabled").Checked && d.Get<CheckBox>("chbExtendCorner").Checked);
                 Assert.False(d.Get<CheckBox>("chbSquare").Checked);
                 Assert.True(d.Get<ComboBox>("cobSearchTypes").Enabled && d.Get<TextBox>("txbSearchMaxCount").Enabled);
@@ -190,7 +190,7 @@ namespace InkRuleEditor.Tests
                 Assert.Equal(AdjacentTypes.TwoSide_8C, edge.ConnectionType);
                 Assert.False(edge.Inline || edge.AcceptPassHole || edge.IsRectangle || edge.IsSquare);
                 Assert.Equal("TwoSide_8C", d.Get<ComboBox>("cobSearchTypes").Text);
-                foreach (string locked in new[] { "cobSearchTypes", "cobSearchInline", "chbSearhAcceptPassHole", "chbRectangle", "chbSquare", "txbSearchMaxCount" })
+                foreach (string locked in new[] { "cobSearchTypes", "chbSearchInline", "chbSearhAcceptPassHole", "chbRectangle", "chbSquare", "txbSearchMaxCount" })
                 {
                     Assert.False(d.Get<Control>(locked).Enabled, locked);
                 }
@@ -236,7 +236,7 @@ namespace InkRuleEditor.Tests
                 d.Get<TextBox>("txbSearchMinCount").Text = " 6 ";
                 d.Get<TextBox>("txbSearchMaxCount").Text = "12";
                 d.Get<CheckBox>("chbSearhAcceptPassHole").Checked = true;
-                d.Get<CheckBox>("cobSearchInline").Checked = true;
+                d.Get<CheckBox>("chbSearchInline").Checked = true;
                 d.Get<CheckBox>("chbRectangle").Checked = true;
                 d.Get<CheckBox>("chbSquare").Checked = true;
                 d.Get<CheckBox>("chbEnabled").Checked = true;
@@ -305,7 +305,7 @@ namespace InkRuleEditor.Tests
                 CheckBox extend = d.Get<CheckBox>("chbExtendCorner");
                 Assert.False(extend.Enabled);
 
-                foreach (string flag in new[] { "cobSearchInline", "chbSquare", "chbRectangle" })
+                foreach (string flag in new[] { "chbSearchInline", "chbSquare", "chbRectangle" })
                 {
                     d.Get<CheckBox>(flag).Checked = true;
                     Assert.True(extend.Enabled, flag);
