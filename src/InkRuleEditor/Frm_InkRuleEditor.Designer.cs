@@ -49,7 +49,7 @@ namespace InkRuleEditor
             this.lbSearchMaxHint = new System.Windows.Forms.Label();
             this.lbSearchName = new System.Windows.Forms.Label();
             this.txbSearchName = new System.Windows.Forms.TextBox();
-            this.chbSearhAcceptPassHole = new System.Windows.Forms.CheckBox();
+            this.chbSearchAcceptPassHole = new System.Windows.Forms.CheckBox();
             this.chbSearchInline = new System.Windows.Forms.CheckBox();
             this.lbSearchMaxCount = new System.Windows.Forms.Label();
             this.txbSearchMaxCount = new System.Windows.Forms.TextBox();
@@ -390,7 +390,7 @@ namespace InkRuleEditor
             this.panSearchRuleConfigEditor.Controls.Add(this.lbSearchMaxHint);
             this.panSearchRuleConfigEditor.Controls.Add(this.lbSearchName);
             this.panSearchRuleConfigEditor.Controls.Add(this.txbSearchName);
-            this.panSearchRuleConfigEditor.Controls.Add(this.chbSearhAcceptPassHole);
+            this.panSearchRuleConfigEditor.Controls.Add(this.chbSearchAcceptPassHole);
             this.panSearchRuleConfigEditor.Controls.Add(this.chbSearchInline);
             this.panSearchRuleConfigEditor.Controls.Add(this.lbSearchMaxCount);
             this.panSearchRuleConfigEditor.Controls.Add(this.txbSearchMaxCount);
@@ -479,17 +479,17 @@ namespace InkRuleEditor
             this.txbSearchName.TabIndex = 19;
             this.txbSearchName.TextChanged += new System.EventHandler(this.txbSearchName_TextChanged);
             // 
-            // chbSearhAcceptPassHole
+            // chbSearchAcceptPassHole
             // 
-            this.chbSearhAcceptPassHole.AutoSize = true;
-            this.chbSearhAcceptPassHole.Location = new System.Drawing.Point(73, 68);
-            this.chbSearhAcceptPassHole.Name = "chbSearhAcceptPassHole";
-            this.chbSearhAcceptPassHole.Size = new System.Drawing.Size(123, 19);
-            this.chbSearhAcceptPassHole.TabIndex = 18;
-            this.chbSearhAcceptPassHole.Text = "Accept Pass Hole";
-            this.chbSearhAcceptPassHole.UseVisualStyleBackColor = true;
-            this.chbSearhAcceptPassHole.CheckedChanged += new System.EventHandler(this.chbSearhAcceptPassHole_CheckedChanged);
-            this.chbSearhAcceptPassHole.Enter += new System.EventHandler(this.chbSearhAcceptPassHole_Enter);
+            this.chbSearchAcceptPassHole.AutoSize = true;
+            this.chbSearchAcceptPassHole.Location = new System.Drawing.Point(73, 68);
+            this.chbSearchAcceptPassHole.Name = "chbSearchAcceptPassHole";
+            this.chbSearchAcceptPassHole.Size = new System.Drawing.Size(123, 19);
+            this.chbSearchAcceptPassHole.TabIndex = 18;
+            this.chbSearchAcceptPassHole.Text = "Accept Pass Hole";
+            this.chbSearchAcceptPassHole.UseVisualStyleBackColor = true;
+            this.chbSearchAcceptPassHole.CheckedChanged += new System.EventHandler(this.chbSearchAcceptPassHole_CheckedChanged);
+            this.chbSearchAcceptPassHole.Enter += new System.EventHandler(this.chbSearchAcceptPassHole_Enter);
             // 
             // chbSearchInline
             // 
@@ -704,7 +704,7 @@ namespace InkRuleEditor
         private System.Windows.Forms.TextBox txbInkRuleName;
         private System.Windows.Forms.Label lbSearchTypes;
         private System.Windows.Forms.ComboBox cobSearchTypes;
-        private System.Windows.Forms.CheckBox chbSearhAcceptPassHole;
+        private System.Windows.Forms.CheckBox chbSearchAcceptPassHole;
         private System.Windows.Forms.CheckBox chbSearchInline;
         private System.Windows.Forms.Label lbSearchMaxCount;
         private System.Windows.Forms.TextBox txbSearchMaxCount;

@@ -60,7 +60,7 @@ namespace InkRuleEditor
         /// <summary>
         /// 设置窗体中的大点上下的
         /// </summary>
-        protected void SetButtonPanelHeigt()
+        protected void SetButtonPanelHeight()
         {
             // Re-applied on each resize so the button rows stay 35 pixels tall, matching
             // Panel1MinSize.
@@ -448,7 +448,7 @@ namespace InkRuleEditor
             }
 
 
-            this.SetButtonPanelHeigt();
+            this.SetButtonPanelHeight();
 
             this.SetupDataSources();
 
@@ -457,7 +457,7 @@ namespace InkRuleEditor
 
         private void FrmInkRuleEditor_SizeChanged(object sender, EventArgs e)
         {
-            this.SetButtonPanelHeigt();
+            this.SetButtonPanelHeight();
         }
 
         private void FrmInkRuleEditor_FormClosing(object sender, FormClosingEventArgs e)
@@ -535,18 +535,18 @@ namespace InkRuleEditor
                         // Position is taken from the tree, not from the dictionary, so the "n / m"
                         // label follows the order in which nodes were added. Example: the second
                         // of three leaves shows "2 / 3".
-                        int maxOderNo = this.selTreeNode.Parent.Nodes.Count;
+                        int maxOrderNo = this.selTreeNode.Parent.Nodes.Count;
                         int orderNo = this.selTreeNode.Index;
 
-                        this.lbSearchRuleOrderInfo.Text = (orderNo + 1).ToString() + " / " + maxOderNo.ToString();
+                        this.lbSearchRuleOrderInfo.Text = (orderNo + 1).ToString() + " / " + maxOrderNo.ToString();
                         this.selOrder = orderNo;
-                        this.selTotalItems = maxOderNo;
+                        this.selTotalItems = maxOrderNo;
 
                         // Enables Up, Next and Delete together, then Up and Next are turned off
                         // again when the list holds only one condition.
                         this.EnableDisableSearchConditionButtons(true);
 
-                        if (maxOderNo <= 1)
+                        if (maxOrderNo <= 1)
                         {
                             btnSearchCondUp.Enabled = false;
                             btnSearchCondNext.Enabled = false;
@@ -560,7 +560,7 @@ namespace InkRuleEditor
                             cobSearchTypes.Text = s.ConnectionType.ToString();
                             txbSearchMinCount.Text = s.MinCount.ToString();
                             txbSearchMaxCount.Text = s.MaxCount.ToString();
-                            chbSearhAcceptPassHole.Checked = s.AcceptPassHole;
+                            chbSearchAcceptPassHole.Checked = s.AcceptPassHole;
                             chbEnabled.Checked = s.IsEnabled;
                             chbSearchInline.Checked = s.Inline;
                             chbSquare.Checked = s.IsSquare;
@@ -590,8 +590,8 @@ namespace InkRuleEditor
                             cobSearchTypes.Enabled = false;
                             chbSearchInline.Enabled = false;
                             chbSearchInline.Checked = false;
-                            chbSearhAcceptPassHole.Enabled = false;
-                            chbSearhAcceptPassHole.Checked = false;
+                            chbSearchAcceptPassHole.Enabled = false;
+                            chbSearchAcceptPassHole.Checked = false;
                             chbRectangle.Enabled = false;
                             chbRectangle.Checked = false;
                             chbSquare.Enabled = false;
@@ -602,7 +602,7 @@ namespace InkRuleEditor
                             txbSearchMaxCount.Enabled = true;
                             cobSearchTypes.Enabled = true;
                             chbSearchInline.Enabled = true;
-                            chbSearhAcceptPassHole.Enabled = true;
+                            chbSearchAcceptPassHole.Enabled = true;
                             chbRectangle.Enabled = true;
                             chbSquare.Enabled = true;
                         }
@@ -826,11 +826,11 @@ namespace InkRuleEditor
             }
         }
 
-        private void chbSearhAcceptPassHole_CheckedChanged(object sender, EventArgs e)
+        private void chbSearchAcceptPassHole_CheckedChanged(object sender, EventArgs e)
         {
             if (this.selTag != null)
             {
-                this.CastObject<SearchCondition>(this.selTag).AcceptPassHole = chbSearhAcceptPassHole.Checked;
+                this.CastObject<SearchCondition>(this.selTag).AcceptPassHole = chbSearchAcceptPassHole.Checked;
 
             }
         }
@@ -1057,7 +1057,7 @@ namespace InkRuleEditor
             }
         }
 
-        private void chbSearhAcceptPassHole_Enter(object sender, EventArgs e)
+        private void chbSearchAcceptPassHole_Enter(object sender, EventArgs e)
         {
             this.pictureBox1.Image = InkRuleEditor.Properties.Resources.SearchRule_AdjacentNotInline;
         }

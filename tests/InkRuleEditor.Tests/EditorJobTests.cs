@@ -157,7 +157,7 @@ namespace InkRuleEditor.Tests
                 Assert.Equal("AllSide_8C", d.Get<ComboBox>("cobSearchTypes").Text);
                 Assert.Equal("3", d.Get<TextBox>("txbSearchMinCount").Text);
                 Assert.Equal("7", d.Get<TextBox>("txbSearchMaxCount").Text);
-                Assert.True(d.Get<CheckBox>("chbSearchInline").Checked && d.Get<CheckBox>("chbSearhAcceptPassHole").Checked && d.Get<CheckBox>("chbRectangle").Checked);
+                Assert.True(d.Get<CheckBox>("chbSearchInline").Checked && d.Get<CheckBox>("chbSearchAcceptPassHole").Checked && d.Get<CheckBox>("chbRectangle").Checked);
                 Assert.True(d.Get<CheckBox>("chbEnabled").Checked && d.Get<CheckBox>("chbExtendCorner").Checked);
                 Assert.False(d.Get<CheckBox>("chbSquare").Checked);
                 Assert.True(d.Get<ComboBox>("cobSearchTypes").Enabled && d.Get<TextBox>("txbSearchMaxCount").Enabled);
@@ -190,7 +190,7 @@ namespace InkRuleEditor.Tests
                 Assert.Equal(AdjacentTypes.TwoSide_8C, edge.ConnectionType);
                 Assert.False(edge.Inline || edge.AcceptPassHole || edge.IsRectangle || edge.IsSquare);
                 Assert.Equal("TwoSide_8C", d.Get<ComboBox>("cobSearchTypes").Text);
-                foreach (string locked in new[] { "cobSearchTypes", "chbSearchInline", "chbSearhAcceptPassHole", "chbRectangle", "chbSquare", "txbSearchMaxCount" })
+                foreach (string locked in new[] { "cobSearchTypes", "chbSearchInline", "chbSearchAcceptPassHole", "chbRectangle", "chbSquare", "txbSearchMaxCount" })
                 {
                     Assert.False(d.Get<Control>(locked).Enabled, locked);
                 }
@@ -235,7 +235,7 @@ namespace InkRuleEditor.Tests
                 d.Get<ComboBox>("cobSearchTypes").SelectedItem = "AllSide_8C";
                 d.Get<TextBox>("txbSearchMinCount").Text = " 6 ";
                 d.Get<TextBox>("txbSearchMaxCount").Text = "12";
-                d.Get<CheckBox>("chbSearhAcceptPassHole").Checked = true;
+                d.Get<CheckBox>("chbSearchAcceptPassHole").Checked = true;
                 d.Get<CheckBox>("chbSearchInline").Checked = true;
                 d.Get<CheckBox>("chbRectangle").Checked = true;
                 d.Get<CheckBox>("chbSquare").Checked = true;
