@@ -109,9 +109,7 @@ namespace InkRuleEditor
 
             // A copy of the list is used so the two combo boxes get separate binding contexts and
             // selecting in one does not move the other.
-            List<string> at = this.AdjacentTypeList.ToList();
-
-            this.cobInkTypes.DataSource = at;
+            this.cobInkTypes.DataSource = this.AdjacentTypeList.ToList();
 
             this.cobInkDirs.DataSource = this.InkDirs;
 
@@ -297,7 +295,7 @@ namespace InkRuleEditor
                     {
                         // Any parse failure is treated like a missing config: myConfig becomes
                         // null and the status bar reports the file cannot be parsed.
-                        this.myConfig = JsonConvert.DeserializeObject(txt, typeof(InkRuleConfigs)) as InkRuleConfigs;
+                        this.myConfig = JsonConvert.DeserializeObject<InkRuleConfigs>(txt);
                     }
                     catch (Exception)
                     {
@@ -941,8 +939,8 @@ namespace InkRuleEditor
 
             // Add is enabled only on a SearchConditions node, whose parent is the InkRule node
             // holding the dictionary.
-            TreeNode searchConditionsNode = this.selTreeNode.Parent;
-            InkRule r = this.CastObject<InkRule>(searchConditionsNode.Tag);
+            TreeNode inkRuleNode = this.selTreeNode.Parent;
+            InkRule r = this.CastObject<InkRule>(inkRuleNode.Tag);
             for (int i = 2; r.SerachConfigs.ContainsKey(name); i++)
                 name = "NewSearchCondition" + i;
             r.SerachConfigs.Add(name, searchCond);
